@@ -1,7 +1,7 @@
 /*
- * Declares a marker component as a designer-facing surface: two constructors, write-only Color and
+ * Declares a marker component as a designer-facing surface: two constructors, Color and
  * Visible properties with designer attributes, and a MarkerChanged event with a public raise
- * method. All bodies here are empty, so values and handlers are not kept.
+ * method. Values and handlers are kept.
  */
 namespace Dratalin.GI
 {
@@ -19,9 +19,16 @@ namespace Dratalin.GI
 		"ublicKeyToken=15EF1E3443EA1F6B\r\n" + 
 		"\t\t")]	
 	public class Marker: ViComponent {
+		private Color color;
+		private bool visible;
+		private EventHandler markerChanged;
+
 		public Marker() {}
 
-		public Marker(Color c, bool v) {}
+		public Marker(Color c, bool v) {
+			color = c;
+			visible = v;
+		}
 
 		/// <summary>
 		/// NotifyParentProperty tells the designer to refresh the owning property when this value
@@ -31,7 +38,8 @@ namespace Dratalin.GI
 		[Browsable(true)]
 		[Description("The color of the marker")]
 		public Color Color {
-			set {}
+			get { return color; }
+			set { color = value; }
 		}
 
 		[NotifyParentProperty(true)]
@@ -41,14 +49,17 @@ namespace Dratalin.GI
 			" a desired point. When moved, a MarkerChanged event will be fired.\r\n" + 
 			"\t\t\t")]
 		public bool Visible {
-			set {}
+			get { return visible; }
+			set { visible = value; }
 		}
 
 		public event EventHandler MarkerChanged {
-			add {}
-			remove {}
+			add { markerChanged += value; }
+			remove { markerChanged -= value; }
 		}
 
-		public void RaiseMarkerChanged(object[] args) {}
+		public void RaiseMarkerChanged(object[] args) {
+			markerChanged?.Invoke(args[0], (EventArgs)args[1]);
+		}
 	}
 }

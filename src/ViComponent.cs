@@ -1,0 +1,7 @@
+namespace Dratalin.DataSource
+{
+	using System.ComponentModel;
+
+	public class ViComponent: Component {
+	}
+}
